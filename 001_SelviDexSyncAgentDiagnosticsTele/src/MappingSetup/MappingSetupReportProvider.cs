@@ -17,6 +17,8 @@ internal sealed class MappingSetupReportProvider : IPeriodicTelemetryReportProvi
 
     public IEnumerable<TelemetryEvent> GetPeriodicReport()
     {
+        // Keyed by string, each value holds downloaded, uploaded and successful mapping counts as
+        // longs.
         return MappingSetupReportFactory.CreateReport(_mappingStatistics.GetMappingDetails());
     }
 }
