@@ -60,6 +60,27 @@ public class TelemetryReportProviderTests
         Assert.Contains(provider.GetPeriodicReport(), e => (string)e.Values["key"] == "HostDevice" && (long)e.Values["downloadedMappingsCount"] == 2);
     }
 
+    [Fact]
+    public void StatisticsRecordedFromSeveralThreadsLoseNoCount()
+    {
+        var fileIntegrityStatistics = new FileIntegrityStatistics();
+        var mappingSetupStatistics = new MappingSetupStatistics();
+
+        var threads = Enumerable.Range(0, 4).Select(_ => new Thread(() =>
+        {
+            for (var i = 0; i < 250_000; i++)
+            {
+                fileIntegrityStatistics.RecordCheck("Documents", passed: true);
+                mappingSetupStatistics.RecordMappingSetup("HostDevice", downloaded: true, succeeded: true);
+            }
+        })).ToList();
+        threads.ForEach(thread => thread.Start());
+        threads.ForEach(thread => thread.Join());
+
+        Assert.Equal(1_000_000L, fileIntegrityStatistics.GetDetails()["Documents"].checkedCount);
+        Assert.Equal(1_000_000L, mappingSetupStatistics.GetMappingDetails()["HostDevice"].downloadedMappingsCount);
+    }
+
     private static void AssertMappingEvent(TelemetryEvent mappingEvent, string key, long downloaded, long uploaded, long successful)
     {
         Assert.Equal("MappingSetup", mappingEvent.Name);

@@ -3,6 +3,7 @@ namespace SelviDex.Sync.Agent.Diagnostics.Telemetry.FileIntegrity;
 /// <summary>
 /// Counts, per root, the files checked and those that failed the integrity check. The overall
 /// status is read plainly as a clean detection: true while no checked file has failed in any root.
+/// Checks may be recorded from several threads while a periodic report reads the counts.
 /// </summary>
 internal sealed class FileIntegrityStatistics
 {
@@ -10,17 +11,26 @@ internal sealed class FileIntegrityStatistics
 
     public void RecordCheck(string root, bool passed)
     {
-        var (checkedCount, failedCount) = _rootDetails.GetValueOrDefault(root);
-        _rootDetails[root] = (checkedCount + 1, passed ? failedCount : failedCount + 1);
+        lock (_rootDetails)
+        {
+            var (checkedCount, failedCount) = _rootDetails.GetValueOrDefault(root);
+            _rootDetails[root] = (checkedCount + 1, passed ? failedCount : failedCount + 1);
+        }
     }
 
     public Dictionary<string, (long checkedCount, long failedCount)> GetDetails()
     {
-        return new Dictionary<string, (long checkedCount, long failedCount)>(_rootDetails);
+        lock (_rootDetails)
+        {
+            return new Dictionary<string, (long checkedCount, long failedCount)>(_rootDetails);
+        }
     }
 
     public bool GetOverallStatus()
     {
-        return _rootDetails.Values.All(details => details.failedCount == 0);
+        lock (_rootDetails)
+        {
+            return _rootDetails.Values.All(details => details.failedCount == 0);
+        }
     }
 }

@@ -2,6 +2,7 @@ namespace SelviDex.Sync.Agent.Diagnostics.Telemetry.MappingSetup;
 
 /// <summary>
 /// Counts, per mapping key, the mappings set up as downloaded or uploaded and those that succeeded.
+/// Setups may be recorded from several threads while a periodic report reads the counts.
 /// </summary>
 internal sealed class MappingSetupStatistics
 {
@@ -9,11 +10,14 @@ internal sealed class MappingSetupStatistics
 
     public void RecordMappingSetup(string key, bool downloaded, bool succeeded)
     {
-        var (downloadedMappingsCount, uploadedMappingsCount, successfulCount) = _mappingDetails.GetValueOrDefault(key);
-        _mappingDetails[key] = (
-            downloaded ? downloadedMappingsCount + 1 : downloadedMappingsCount,
-            downloaded ? uploadedMappingsCount : uploadedMappingsCount + 1,
-            succeeded ? successfulCount + 1 : successfulCount);
+        lock (_mappingDetails)
+        {
+            var (downloadedMappingsCount, uploadedMappingsCount, successfulCount) = _mappingDetails.GetValueOrDefault(key);
+            _mappingDetails[key] = (
+                downloaded ? downloadedMappingsCount + 1 : downloadedMappingsCount,
+                downloaded ? uploadedMappingsCount : uploadedMappingsCount + 1,
+                succeeded ? successfulCount + 1 : successfulCount);
+        }
     }
 
     /// <summary>
@@ -21,6 +25,9 @@ internal sealed class MappingSetupStatistics
     /// </summary>
     public Dictionary<string, (long downloadedMappingsCount, long uploadedMappingsCount, long successfulCount)> GetMappingDetails()
     {
-        return new Dictionary<string, (long downloadedMappingsCount, long uploadedMappingsCount, long successfulCount)>(_mappingDetails);
+        lock (_mappingDetails)
+        {
+            return new Dictionary<string, (long downloadedMappingsCount, long uploadedMappingsCount, long successfulCount)>(_mappingDetails);
+        }
     }
 }
