@@ -89,10 +89,9 @@ namespace SelviDex.Serialization
                 AttributeProviderFactory = static () => typeof(global::SelviDex.Nodes.AdditionalMetadataProperty).GetProperty("Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(string), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
-            var property0 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
-            property0.IsGetNullable = false;
-            property0.IsSetNullable = false;
-            properties[0] = property0;
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
+            properties[0].IsGetNullable = false;
+            properties[0].IsSetNullable = false;
 
             var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Text.Json.JsonElement>
             {
@@ -112,8 +111,7 @@ namespace SelviDex.Serialization
                 AttributeProviderFactory = static () => typeof(global::SelviDex.Nodes.AdditionalMetadataProperty).GetProperty("Value", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Text.Json.JsonElement), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
-            var property1 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Text.Json.JsonElement>(options, info1);
-            properties[1] = property1;
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Text.Json.JsonElement>(options, info1);
             return properties;
         }
 
@@ -177,8 +175,7 @@ namespace SelviDex.Serialization
                 AttributeProviderFactory = static () => typeof(global::SelviDex.Nodes.FileContentDigests).GetProperty("Sha1", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(global::System.Nullable<global::System.ReadOnlyMemory<byte>>), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
-            var property0 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<global::System.ReadOnlyMemory<byte>>>(options, info0);
-            properties[0] = property0;
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Nullable<global::System.ReadOnlyMemory<byte>>>(options, info0);
 
             var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<bool>
             {
@@ -198,8 +195,7 @@ namespace SelviDex.Serialization
                 AttributeProviderFactory = static () => typeof(global::SelviDex.Nodes.FileContentDigests).GetProperty("Sha1Verified", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, returnType: typeof(bool), types: global::System.Array.Empty<global::System.Type>(), modifiers: null),
             };
 
-            var property1 = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
-            properties[1] = property1;
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info1);
             return properties;
         }
 

@@ -95,15 +95,14 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.FileNode).GetProperty("ActiveRevision", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::SelviDex.Nodes.Revision), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
         properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::SelviDex.Nodes.Revision>(options, info0);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property1 = properties[0];
         // A JSON object without "ActiveRevision" fails deserialization with a JsonException
         // instead of producing a FileNode with a default revision.
-        property1.IsRequired = true;
+        properties[0].IsRequired = true;
         // Both directions reject null for this reference-typed property: a JSON null for
         // ActiveRevision fails to deserialize, and a null value fails to serialize.
-        property1.IsGetNullable = false;
-        property1.IsSetNullable = false;
-        var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Int64>
+        properties[0].IsGetNullable = false;
+        properties[0].IsSetNullable = false;
+        var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Int64>
         {
             IsProperty = true,
             IsPublic = true,
@@ -120,12 +119,11 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.FileNode).GetProperty("TotalSizeOnCloudStorage", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(long), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info2);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property3 = properties[1];
+        properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Int64>(options, info1);
         // Required even though Int64 can never be null; the check is on presence of the key, so a
         // missing "TotalSizeOnCloudStorage" fails instead of reading as 0.
-        property3.IsRequired = true;
-        var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.String>
+        properties[1].IsRequired = true;
+        var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.String>
         {
             IsProperty = true,
             IsPublic = true,
@@ -142,14 +140,13 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.FileOrFileDraftNode).GetProperty("MediaType", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.String), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info4);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property5 = properties[2];
-        property5.IsRequired = true;
+        properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info2);
+        properties[2].IsRequired = true;
         // A JSON null for MediaType is rejected, so an empty media type has to arrive as an empty
         // string, never as null.
-        property5.IsGetNullable = false;
-        property5.IsSetNullable = false;
-        var info6 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::SelviDex.Nodes.NodeUid>
+        properties[2].IsGetNullable = false;
+        properties[2].IsSetNullable = false;
+        var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::SelviDex.Nodes.NodeUid>
         {
             IsProperty = true,
             IsPublic = true,
@@ -166,12 +163,11 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.Node).GetProperty("Uid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::SelviDex.Nodes.NodeUid), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::SelviDex.Nodes.NodeUid>(options, info6);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property7 = properties[3];
+        properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::SelviDex.Nodes.NodeUid>(options, info3);
         // No nullability flags are set for Uid, unlike the string and reference members, so only
         // the required-presence check applies to it.
-        property7.IsRequired = true;
-        var info8 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::SelviDex.Nodes.NodeUid?>
+        properties[3].IsRequired = true;
+        var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::SelviDex.Nodes.NodeUid?>
         {
             IsProperty = true,
             IsPublic = true,
@@ -188,12 +184,11 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.Node).GetProperty("ParentUid", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::SelviDex.Nodes.NodeUid?), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::SelviDex.Nodes.NodeUid?>(options, info8);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property9 = properties[4];
+        properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::SelviDex.Nodes.NodeUid?>(options, info4);
         // ParentUid is nullable yet still required: the key must be present, but its value may be
         // JSON null, which reads back as a missing parent.
-        property9.IsRequired = true;
-        var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Object>
+        properties[4].IsRequired = true;
+        var info5 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Object>
         {
             IsProperty = true,
             IsPublic = true,
@@ -212,8 +207,8 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
         };
         // The Object type argument here does not reflect the real member type; it only carries the
         // ignored entry, and AttributeProviderFactory returns null for it.
-        properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Object>(options, info10);
-        var info11 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Taldaza.Sdk.Result<global::System.String, global::SelviDex.TaldazaDriveError>>
+        properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Object>(options, info5);
+        var info6 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Taldaza.Sdk.Result<global::System.String, global::SelviDex.TaldazaDriveError>>
         {
             IsProperty = true,
             IsPublic = true,
@@ -230,13 +225,12 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.Node).GetProperty("Name", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Taldaza.Sdk.Result<global::System.String, global::SelviDex.TaldazaDriveError>), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Taldaza.Sdk.Result<global::System.String, global::SelviDex.TaldazaDriveError>>(options, info11);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property12 = properties[6];
+        properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Taldaza.Sdk.Result<global::System.String, global::SelviDex.TaldazaDriveError>>(options, info6);
         // Name holds a Result of either a string or a TaldazaDriveError; its shape in JSON
         // depends on whatever converter the options resolve for that Result type, and the key must
         // be present.
-        property12.IsRequired = true;
-        var info13 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.DateTime>
+        properties[6].IsRequired = true;
+        var info7 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.DateTime>
         {
             IsProperty = true,
             IsPublic = true,
@@ -253,12 +247,11 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.Node).GetProperty("CreationTime", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.DateTime), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.DateTime>(options, info13);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property14 = properties[7];
+        properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.DateTime>(options, info7);
         // DateTime is a value type, so a present but null "CreationTime" fails to read, and a
         // missing one fails the required check.
-        property14.IsRequired = true;
-        var info15 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.DateTime?>
+        properties[7].IsRequired = true;
+        var info8 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.DateTime?>
         {
             IsProperty = true,
             IsPublic = true,
@@ -277,8 +270,8 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
         };
         // TrashTime is the only member left optional: an absent key or JSON null both produce a
         // null TrashTime, meaning the node carries no trash time.
-        properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.DateTime?>(options, info15);
-        var info16 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>>
+        properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.DateTime?>(options, info8);
+        var info9 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>>
         {
             IsProperty = true,
             IsPublic = true,
@@ -295,13 +288,12 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.Node).GetProperty("NameAuthor", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>>(options, info16);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property17 = properties[9];
+        properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>>(options, info9);
         // NameAuthor and Author share one Result type over Author and SignatureVerificationError;
         // each must be present in JSON, and a failed signature check is stored as the error case,
         // not as a missing key.
-        property17.IsRequired = true;
-        var info18 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>>
+        properties[9].IsRequired = true;
+        var info10 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>>
         {
             IsProperty = true,
             IsPublic = true,
@@ -318,10 +310,9 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.Node).GetProperty("Author", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>>(options, info18);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property19 = properties[10];
-        property19.IsRequired = true;
-        var info20 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::SelviDex.Nodes.OwnedBy>
+        properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Taldaza.Sdk.Result<global::SelviDex.Author, global::SelviDex.Nodes.SignatureVerificationError>>(options, info10);
+        properties[10].IsRequired = true;
+        var info11 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::SelviDex.Nodes.OwnedBy>
         {
             IsProperty = true,
             IsPublic = true,
@@ -338,14 +329,13 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.Node).GetProperty("OwnedBy", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::SelviDex.Nodes.OwnedBy), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::SelviDex.Nodes.OwnedBy>(options, info20);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property21 = properties[11];
-        property21.IsRequired = true;
+        properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::SelviDex.Nodes.OwnedBy>(options, info11);
+        properties[11].IsRequired = true;
         // OwnedBy may not be null on read or write, so every serialized FileNode must carry an
         // owner value.
-        property21.IsGetNullable = false;
-        property21.IsSetNullable = false;
-        var info22 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IReadOnlyList<global::SelviDex.TaldazaDriveError>>
+        properties[11].IsGetNullable = false;
+        properties[11].IsSetNullable = false;
+        var info12 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.Collections.Generic.IReadOnlyList<global::SelviDex.TaldazaDriveError>>
         {
             IsProperty = true,
             IsPublic = true,
@@ -362,13 +352,12 @@ internal sealed partial class DriveEntitiesSerializerContext : global::System.Te
             JsonPropertyName = null,
             AttributeProviderFactory = static () => typeof(SelviDex.Nodes.Node).GetProperty("Errors", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, binder: null, typeof(global::System.Collections.Generic.IReadOnlyList<global::SelviDex.TaldazaDriveError>), global::System.Array.Empty<global::System.Type>(), modifiers: null),
         };
-        properties[12] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.IReadOnlyList<global::SelviDex.TaldazaDriveError>>(options, info22);
-        global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo property23 = properties[12];
+        properties[12] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.Collections.Generic.IReadOnlyList<global::SelviDex.TaldazaDriveError>>(options, info12);
         // Errors must be present and non-null; a node with no errors needs an empty JSON array,
         // since null or an absent key fails deserialization.
-        property23.IsRequired = true;
-        property23.IsGetNullable = false;
-        property23.IsSetNullable = false;
+        properties[12].IsRequired = true;
+        properties[12].IsGetNullable = false;
+        properties[12].IsSetNullable = false;
         return properties;
     }
 }
