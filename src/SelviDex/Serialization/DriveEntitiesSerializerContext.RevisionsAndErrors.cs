@@ -132,7 +132,7 @@ internal sealed partial class DriveEntitiesSerializerContext : JsonSerializerCon
     ];
 
     /// <summary>
-    /// Gets the <see cref="Drive.Sdk.Nodes.RevisionUid"/> <see cref="JsonTypeInfo"/>.
+    /// Gets the <see cref="SelviDex.Nodes.RevisionUid"/> <see cref="JsonTypeInfo"/>.
     /// </summary>
     public JsonTypeInfo<SelviDex.Nodes.RevisionUid> RevisionUid => _RevisionUid ??= (JsonTypeInfo<SelviDex.Nodes.RevisionUid>)Options.GetTypeInfo(typeof(SelviDex.Nodes.RevisionUid));
 
@@ -326,7 +326,7 @@ internal sealed partial class DriveEntitiesSerializerContext : JsonSerializerCon
     ];
 
     /// <summary>
-    /// Gets the <see cref="Drive.Sdk.Nodes.ThumbnailHeader"/> <see cref="JsonTypeInfo"/>.
+    /// Gets the <see cref="SelviDex.Nodes.ThumbnailHeader"/> <see cref="JsonTypeInfo"/>.
     /// </summary>
     public JsonTypeInfo<SelviDex.Nodes.ThumbnailHeader> ThumbnailHeader => _ThumbnailHeader ??= (JsonTypeInfo<SelviDex.Nodes.ThumbnailHeader>)Options.GetTypeInfo(typeof(SelviDex.Nodes.ThumbnailHeader));
 
@@ -418,7 +418,7 @@ internal sealed partial class DriveEntitiesSerializerContext : JsonSerializerCon
     }
 
     /// <summary>
-    /// Gets the <see cref="Drive.Sdk.Nodes.ThumbnailType"/> <see cref="JsonTypeInfo"/>.
+    /// Gets the <see cref="SelviDex.Nodes.ThumbnailType"/> <see cref="JsonTypeInfo"/>.
     /// </summary>
     public JsonTypeInfo<SelviDex.Nodes.ThumbnailType> ThumbnailType => _ThumbnailType ??= (JsonTypeInfo<SelviDex.Nodes.ThumbnailType>)Options.GetTypeInfo(typeof(SelviDex.Nodes.ThumbnailType));
 
